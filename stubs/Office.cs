@@ -45,6 +45,24 @@ namespace Microsoft.Office.Core
     }
 
     /// <summary>
+    /// The workbooks, documents or presentations of an application.
+    /// </summary>
+    public class OfficeDocuments<T>
+    {
+        readonly Func<string, T> open;
+
+        internal OfficeDocuments(Func<string, T> open)
+        {
+            this.open = open;
+        }
+
+        public T Open(string FileName)
+        {
+            return open(FileName);
+        }
+    }
+
+    /// <summary>
     /// A workbook, document, presentation or database: once it is closed, Save and Close fail.
     /// </summary>
     public class OfficeDocument
@@ -88,29 +106,14 @@ namespace Microsoft.Office.Interop.Excel
     {
         public Application() : base("Excel")
         {
-            Workbooks = new Workbooks(this);
+            Workbooks = new Core.OfficeDocuments<Workbook>(path => new Workbook(this, path));
         }
 
-        public Workbooks Workbooks { get; }
+        public Core.OfficeDocuments<Workbook> Workbooks { get; }
 
         public int Hwnd
         {
             get { Call("Hwnd"); return 0; }
-        }
-    }
-
-    public class Workbooks
-    {
-        readonly Application app;
-
-        internal Workbooks(Application app)
-        {
-            this.app = app;
-        }
-
-        public Workbook Open(string Filename)
-        {
-            return new Workbook(app, Filename);
         }
     }
 
@@ -126,29 +129,14 @@ namespace Microsoft.Office.Interop.Word
     {
         public Application() : base("Word")
         {
-            Documents = new Documents(this);
+            Documents = new Core.OfficeDocuments<Document>(path => new Document(this, path));
         }
 
-        public Documents Documents { get; }
+        public Core.OfficeDocuments<Document> Documents { get; }
 
         public void Quit(ref object SaveChanges, ref object OriginalFormat, ref object RouteDocument)
         {
             Quit();
-        }
-    }
-
-    public class Documents
-    {
-        readonly Application app;
-
-        internal Documents(Application app)
-        {
-            this.app = app;
-        }
-
-        public Document Open(string FileName)
-        {
-            return new Document(app, FileName);
         }
     }
 
@@ -175,18 +163,13 @@ namespace Microsoft.Office.Interop.PowerPoint
         public Presentations Presentations { get; }
     }
 
-    public class Presentations
+    public class Presentations : Core.OfficeDocuments<Presentation>
     {
-        readonly Application app;
-
-        internal Presentations(Application app)
-        {
-            this.app = app;
-        }
+        internal Presentations(Application app) : base(path => new Presentation(app, path)) { }
 
         public Presentation Open(string FileName, Core.MsoTriState ReadOnly, Core.MsoTriState Untitled, Core.MsoTriState WithWindow)
         {
-            return new Presentation(app, FileName);
+            return Open(FileName);
         }
     }
 
