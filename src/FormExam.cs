@@ -635,6 +635,32 @@ namespace FENVOVIA
             {
                 // If the save or close failed, projectId has not advanced. The same project is
                 // then copied fresh and reopened, so earlier edits to it are replaced.
+                // The Office application is quit first, so that neither answer leaves it running.
+                // It may have quit already, and then the failure is ignored.
+                try
+                {
+                    switch (projectType)
+                    {
+                        case "excel":
+                            MSApp.Quit();
+                            break;
+                        case "word":
+                            object _missing = System.Type.Missing;
+                            WordApp.Quit(ref _missing, ref _missing, ref _missing);
+                            break;
+                        case "ppt":
+                            PPTApp.Quit();
+                            break;
+                        case "access":
+                            AccessApp.Quit(Access.AcQuitOption.acQuitSaveAll);
+                            break;
+                        default:
+                            break;
+                    }
+                }
+                catch (Exception)
+                {
+                }
                 if (MessageBox.Show("考试中请勿关闭文件，是否继续考试？", "答得喵提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
                     initTask();
