@@ -117,7 +117,6 @@ namespace FENVOVIA
             taskProjectName = jobj["project_name"].ToString();
 
             taskCount = taskArr.Count();
-            taskProjectName = jobj["project_name"].ToString();
             taskId = 0;
         }
 
@@ -132,7 +131,6 @@ namespace FENVOVIA
             Location = new Point(tx, ty);
 
             //创建带按钮的任务panel
-            int taskCount = this.taskCount;
             int boxWidth, boxHeight, panelLeft, buttonY;
             panelBox.Width = boxWidth = formWidth - 24;
             panelBox.Height = boxHeight = 178;
@@ -326,13 +324,12 @@ namespace FENVOVIA
             // fresh set for the new taskCount.
             panelTask.Controls.Clear();
             //创建带按钮的任务panel
-            int taskCount = this.taskCount;
-            int boxWidth, boxHeight, panelLeft, taskLeft;
+            int boxWidth, panelLeft, taskLeft;
 
             // screenWidth - 124 equals formWidth - 24 as computed in FormExam_Load. Both must
             // agree so the layout does not shift between projects.
             panelBox.Width = boxWidth = screenWidth - 124;
-            panelBox.Height = boxHeight = 178;
+            panelBox.Height = 178;
             panelBox.Left = 12;
             panelBox.Top = 40;
             panelTask.Width = 120 * taskCount;
@@ -495,7 +492,6 @@ namespace FENVOVIA
 
             foreach (var fi in fis)
             {
-                var fileName = fi.Name;
                 try
                 {
                     File.Delete(fi.FullName);
