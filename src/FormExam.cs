@@ -379,26 +379,25 @@ namespace FENVOVIA
             DelectDir(path + @"\resources");
 
             //从lab文件目录复制对应的Selvolia文件到resources目录下
-            string targetPath = path + @"\task\" + subject + @"\Selvolia" + projectId;
-            string localPath = path + @"\resources";
+            string sourcePath = path + @"\task\" + subject + @"\Selvolia" + projectId;
+            string savePath = path + @"\resources";
 
-            CopyOldLabFilesToNewLab(targetPath, localPath);
+            CopyOldLabFilesToNewLab(sourcePath, savePath);
         }
 
         private void OpenOffice()
         {
             int formWidth = (screenWidth - 100);
             int formHeight = (screenHeight - 270);
-            // This local path shadows the field; this.path is still the startup folder.
-            string path = this.path + @"\resources\Selvolia" + projectId;
+            string filePath = path + @"\resources\Selvolia" + projectId;
             IntPtr h;
 
             switch (projectType)
             {
                 case "excel":
                     MSApp = new Excel.Application();
-                    path += ".xlsx";
-                    MSWorkbook = MSApp.Workbooks.Open(path);
+                    filePath += ".xlsx";
+                    MSWorkbook = MSApp.Workbooks.Open(filePath);
                     MSApp.Visible = true;
                     // Excel exposes its window handle directly. Word, PowerPoint and Access
                     // windows are located by exact title, so those title strings must match what
@@ -408,25 +407,25 @@ namespace FENVOVIA
                     break;
                 case "word":
                     WordApp = new Word.Application();
-                    path += ".docx";
-                    WordDoc = WordApp.Documents.Open(path);
+                    filePath += ".docx";
+                    WordDoc = WordApp.Documents.Open(filePath);
                     h = FindWindow(null, "Selvolia" + projectId + " - word");
                     MoveWindow(h, 50, 0, formWidth, formHeight, true); //移动窗口到指定位置
                     WordApp.Visible = true;
                     break;
                 case "ppt":
                     PPTApp = new PowerPoint.Application();
-                    path += ".pptx";
+                    filePath += ".pptx";
                     // The presentation opens writable, as a named file, and in a window.
-                    PPTDoc = PPTApp.Presentations.Open(path, Office.MsoTriState.msoFalse, Office.MsoTriState.msoFalse, Office.MsoTriState.msoTrue);
+                    PPTDoc = PPTApp.Presentations.Open(filePath, Office.MsoTriState.msoFalse, Office.MsoTriState.msoFalse, Office.MsoTriState.msoTrue);
                     h = FindWindow(null, "Selvolia" + projectId + " - PowerPoint");
                     MoveWindow(h, 50, 0, formWidth, formHeight, true); //移动窗口到指定位置
                     break;
                 case "access":
                     AccessApp = new Access.Application();
-                    path += ".accdb";
-                    AccessApp.OpenCurrentDatabase(path);
-                    h = FindWindow(null, "Access - Selvolia" + projectId + " : 数据库- " + this.path + @"\resources\Selvolia" + projectId + ".accdb (Access 2007 - 2016 文件格式)");
+                    filePath += ".accdb";
+                    AccessApp.OpenCurrentDatabase(filePath);
+                    h = FindWindow(null, "Access - Selvolia" + projectId + " : 数据库- " + path + @"\resources\Selvolia" + projectId + ".accdb (Access 2007 - 2016 文件格式)");
                     MoveWindow(h, 50, 0, formWidth, formHeight, true); //移动窗口到指定位置
                     AccessApp.Visible = true;
                     break;
@@ -485,9 +484,9 @@ namespace FENVOVIA
         /// Only files are deleted, recursively; the folders themselves remain. The folder must
         /// exist, and the first file that cannot be deleted ends the call with its exception.
         /// </summary>
-        public void DeleteFiles(string str)
+        public void DeleteFiles(string dirPath)
         {
-            var di = new DirectoryInfo(str);
+            var di = new DirectoryInfo(dirPath);
             var fis = di.GetFiles();
 
             foreach (var fi in fis)
