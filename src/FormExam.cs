@@ -228,14 +228,9 @@ namespace FENVOVIA
                                 // Word's interop Close and Quit take ref object arguments;
                                 // Type.Missing leaves each one at its default. The document has
                                 // already been saved just above.
-                                object _doNotSaveChanges1 = System.Type.Missing;
-                                object _originalFormat1 = System.Type.Missing;
-                                object _RouteDocument1 = System.Type.Missing;
-                                WordDoc.Close(ref _doNotSaveChanges1, ref _originalFormat1, ref _RouteDocument1);
-                                object _doNotSaveChanges2 = System.Type.Missing;
-                                object _originalFormat2 = System.Type.Missing;
-                                object _RouteDocument2 = System.Type.Missing;
-                                WordApp.Quit(ref _doNotSaveChanges2, ref _originalFormat2, ref _RouteDocument2);
+                                object _missing = System.Type.Missing;
+                                WordDoc.Close(ref _missing, ref _missing, ref _missing);
+                                WordApp.Quit(ref _missing, ref _missing, ref _missing);
                                 break;
                             case "ppt":
                                 PPTDoc.Save();
@@ -270,14 +265,9 @@ namespace FENVOVIA
                                 break;
                             case "word":
                                 WordDoc.Save();
-                                object _doNotSaveChanges1 = System.Type.Missing;
-                                object _originalFormat1 = System.Type.Missing;
-                                object _RouteDocument1 = System.Type.Missing;
-                                WordDoc.Close(ref _doNotSaveChanges1, ref _originalFormat1, ref _RouteDocument1);
-                                object _doNotSaveChanges2 = System.Type.Missing;
-                                object _originalFormat2 = System.Type.Missing;
-                                object _RouteDocument2 = System.Type.Missing;
-                                WordApp.Quit(ref _doNotSaveChanges2, ref _originalFormat2, ref _RouteDocument2);
+                                object _missing = System.Type.Missing;
+                                WordDoc.Close(ref _missing, ref _missing, ref _missing);
+                                WordApp.Quit(ref _missing, ref _missing, ref _missing);
                                 break;
                             case "ppt":
                                 PPTDoc.Save();
@@ -533,14 +523,9 @@ namespace FENVOVIA
                             break;
                         case "word":
                             WordDoc.Save();
-                            object _doNotSaveChanges1 = System.Type.Missing;
-                            object _originalFormat1 = System.Type.Missing;
-                            object _RouteDocument1 = System.Type.Missing;
-                            WordDoc.Close(ref _doNotSaveChanges1, ref _originalFormat1, ref _RouteDocument1);
-                            object _doNotSaveChanges2 = System.Type.Missing;
-                            object _originalFormat2 = System.Type.Missing;
-                            object _RouteDocument2 = System.Type.Missing;
-                            WordApp.Quit(ref _doNotSaveChanges2, ref _originalFormat2, ref _RouteDocument2);
+                            object _missing = System.Type.Missing;
+                            WordDoc.Close(ref _missing, ref _missing, ref _missing);
+                            WordApp.Quit(ref _missing, ref _missing, ref _missing);
                             break;
                         case "ppt":
                             PPTDoc.Save();
@@ -581,14 +566,9 @@ namespace FENVOVIA
                         break;
                     case "word":
                         WordDoc.Save();
-                        object _doNotSaveChanges1 = System.Type.Missing;
-                        object _originalFormat1 = System.Type.Missing;
-                        object _RouteDocument1 = System.Type.Missing;
-                        WordDoc.Close(ref _doNotSaveChanges1, ref _originalFormat1, ref _RouteDocument1);
-                        object _doNotSaveChanges2 = System.Type.Missing;
-                        object _originalFormat2 = System.Type.Missing;
-                        object _RouteDocument2 = System.Type.Missing;
-                        WordApp.Quit(ref _doNotSaveChanges2, ref _originalFormat2, ref _RouteDocument2);
+                        object _missing = System.Type.Missing;
+                        WordDoc.Close(ref _missing, ref _missing, ref _missing);
+                        WordApp.Quit(ref _missing, ref _missing, ref _missing);
                         break;
                     case "ppt":
                         PPTDoc.Save();
