@@ -415,7 +415,7 @@ namespace FENVOVIA
                     AccessApp = new Access.Application();
                     filePath += ".accdb";
                     AccessApp.OpenCurrentDatabase(filePath);
-                    h = FindWindow(null, "Access - Selvolia" + projectId + " : 数据库- " + path + @"\resources\Selvolia" + projectId + ".accdb (Access 2007 - 2016 文件格式)");
+                    h = FindWindow(null, "Access - Selvolia" + projectId + " : 数据库- " + filePath + " (Access 2007 - 2016 文件格式)");
                     MoveWindow(h, 50, 0, formWidth, formHeight, true); //移动窗口到指定位置
                     AccessApp.Visible = true;
                     break;
